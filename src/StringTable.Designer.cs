@@ -2,12 +2,16 @@ namespace StringTables {
     [global::System.Runtime.InteropServices.StructLayoutAttribute(global::System.Runtime.InteropServices.LayoutKind.Auto, CharSet=global::System.Runtime.InteropServices.CharSet.Auto)]
     internal partial class StringTable {
         internal static byte[] Utf8Data;
-        internal static string[] CachedStrings;
+        internal static string[] CachedStrings = new string[1168];
         
         private static string LoadString(int index, int offset, int count) {
             string value = System.Text.Encoding.UTF8.GetString(Utf8Data, offset, count);
             CachedStrings[index] = value;
             return value;
+        }
+        
+        private static string DecodeAndCache(int index, int offset, int count) {
+            return LoadString(index, offset, count);
         }
         
         public static string GetCachedString0() {
