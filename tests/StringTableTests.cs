@@ -80,7 +80,7 @@ namespace Security.Tests
          Assert.Equal(800, accessors.Length);
          Assert.Equal("", texts[1]);
          Assert.Equal(Encoding.ASCII.GetString(block, 0, 9767), string.Concat(texts.Take(749)));
-         Assert.Equal(Encoding.ASCII.GetString(block, 17782, 18433 - 17782), string.Concat(texts.Skip(1117)));
+         Assert.Equal(Encoding.ASCII.GetString(block, 17782, BlockLength - 17782), string.Concat(texts.Skip(1117)));
       }
    }
 }
